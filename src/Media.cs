@@ -5,9 +5,9 @@ namespace Fenvilin.Reddit.Data
     /// </summary>
     public class Media
     {
-        private global::Fenvilin.Reddit.Data.ObjectEmbed _oembed;
+        private ObjectEmbed _oembed;
         private string _type;
-        public global::Fenvilin.Reddit.Data.ObjectEmbed oembed
+        public ObjectEmbed oembed
         {
             get => this._oembed;
             set => this._oembed = value;
